@@ -11,6 +11,7 @@ using PictureManager.Controls;
 using PictureManager.Core;
 using UtilLib;
 using PictureManager.Properties;
+using Util = PictureManager.Core.Util;
 
 namespace PictureManager
 {
