@@ -161,8 +161,16 @@ namespace Tests
                 BindingManager.Instance.EndCurrentEdit(text);
                 BindingManager.Instance.EndCurrentEdit();
 
+                var other = new Sample { Name = "other" };
+                BindingManager.Instance.Binding(panel, other, true);
+                text.Text = "third";
+                Assert.Equal("second", sample.Name);
+                Assert.Equal("third", other.Name);
+
                 BindingManager.Instance.ClearBinding();
                 Assert.Empty(text.DataBindings);
+                text.Text = "fourth";
+                Assert.Equal("third", other.Name);
             }
         }
     }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using Infrastructure.UI.Abstract;
@@ -10,6 +11,10 @@ namespace Infrastructure.UI
     public class BindingManager : AbstractBindingManager
     {
         private static readonly BindingManager instance = new BindingManager();
+
+        // The binding made last for each control. Mono keeps a binding that was cleared from a control
+        // listening to it, so an old binding is told to write no more before the control gets a new one.
+        private readonly Dictionary<Control, Binding> bindings = new Dictionary<Control, Binding>();
 
         public static BindingManager Instance
         {
@@ -26,9 +31,23 @@ namespace Infrastructure.UI
             else
                 return false;
 
+            Binding old;
+            if (bindings.TryGetValue(control, out old))
+                old.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+
             // Every change in the control is written to the object at once.
-            DoBinding(control, propertyName, obj, property).DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
+            Binding binding = DoBinding(control, propertyName, obj, property);
+            binding.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
+            bindings[control] = binding;
             return true;
+        }
+
+        public override void ClearBinding()
+        {
+            foreach (Binding binding in bindings.Values)
+                binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            bindings.Clear();
+            base.ClearBinding();
         }
     }
 }

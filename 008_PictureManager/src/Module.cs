@@ -9,6 +9,7 @@ using Microsoft.Practices.ObjectBuilder;
 using Infrastructure.MenuService;
 using Infrastructure.UI;
 using System.Net.Mail;
+using System.Net.Configuration;
 using System.Diagnostics;
 using System.Text;
 using System.Reflection;
@@ -50,7 +51,7 @@ namespace PictureManager
         
 
         /// <summary>
-        /// Handles every UtilLib log event. It emails the exception with a screenshot, then always
+        /// Handles every UtilLib log event. It emails the exception with a screenshot if one was taken, then always
         /// shows a message box, even if sending fails.
         /// </summary>
         void Util_OnLog(object sender, LogEventArgs e)
@@ -69,14 +70,23 @@ namespace PictureManager
             oMail.IsBodyHtml = false;
             oMail.Priority = MailPriority.High;
 
-            //Print Screen image attach to mail
-            MemoryStream immageSteam = new MemoryStream(Infrastructure.UI.Util.PrtSc2Byte());
+            //Print Screen image attach to mail, when there is one
+            byte[] screenshot = Infrastructure.UI.Util.PrtSc2Byte();
             // The attachment is named after the log level.
-            oMail.Attachments.Add(new Attachment(immageSteam, e.Level.ToString() ));
+            if (screenshot != null)
+                oMail.Attachments.Add(new Attachment(new MemoryStream(screenshot), e.Level.ToString() ));
 
             //Mail settings
             SmtpClient client = new SmtpClient();
             client.Host = "smtp.mail.example";
+            // Mono's SmtpClient does not read system.net/mailSettings, so a pickup folder set there
+            // (relative to the application folder) is applied here.
+            SmtpSection smtp = (SmtpSection)System.Configuration.ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+            if (smtp != null && smtp.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
+            {
+                client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
+                client.PickupDirectoryLocation = Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, smtp.SpecifiedPickupDirectory.PickupDirectoryLocation)).FullName;
+            }
             // SendAsync hands the message back as user state when it completes.
             object userState = oMail;
 

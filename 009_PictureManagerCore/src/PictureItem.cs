@@ -145,9 +145,10 @@ namespace PictureManager.Core
             return string.Compare(Name, other == null ? null : other.Name, StringComparison.CurrentCulture);
         }
 
+        // Null and an empty text are the same value: showing an item in a text box changes nothing.
         private void SetValue(ref string field, string value)
         {
-            if (field == value) return;
+            if ((field ?? string.Empty) == (value ?? string.Empty)) return;
             field = value;
             MarkChanged();
         }

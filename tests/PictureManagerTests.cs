@@ -1,0 +1,239 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Practices.CompositeUI;
+using PictureManager;
+using PictureManager.Core;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The main window as the start program builds it: a root WorkItem with the ToolStripPanel and
+    /// the DockPanel of an MDI main form, and the PictureManager module loaded into it.
+    /// </summary>
+    public class MainWindow : IDisposable
+    {
+        public readonly WorkItem WorkItem = new WorkItem();
+        public readonly Form Form = new Form { IsMdiContainer = true, Width = 1000, Height = 700 };
+        public readonly ToolStripPanel ToolStripPanel = new ToolStripPanel { Dock = DockStyle.Top };
+        public readonly DockPanel DockPanel = new DockPanel { DocumentStyle = DocumentStyle.SystemMdi, Dock = DockStyle.Fill };
+
+        public MainWindow()
+        {
+            Form.Controls.Add(DockPanel);
+            Form.Controls.Add(ToolStripPanel);
+            WorkItem.Items.Add(ToolStripPanel, "MainToolStripPanel");
+            WorkItem.Items.Add(DockPanel, "DockPanel");
+            WorkItem.Items.AddNew<PictureManager.Module>().Load();
+            Form.Show();
+        }
+
+        public MenuStrip Menu
+        {
+            get { return ToolStripPanel.Controls.OfType<MenuStrip>().Single(); }
+        }
+
+        public ToolStripMenuItem MenuItem(string name)
+        {
+            return Menu.Items.Cast<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.Cast<ToolStripMenuItem>()).Single(i => i.Name == name);
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+        }
+    }
+
+    [CollectionDefinition("Main window")]
+    public class MainWindowCollection : ICollectionFixture<MainWindow>
+    {
+    }
+
+    [Collection("Main window")]
+    public class ModuleTests
+    {
+        readonly MainWindow window;
+
+        public ModuleTests(MainWindow window)
+        {
+            this.window = window;
+        }
+
+        [Fact]
+        public void Load_BuildsTheMenuFromMenuConfiguration()
+        {
+            var top = window.Menu.Items.Cast<ToolStripMenuItem>().ToList();
+            Assert.Equal(new[] { "Picture", "Tools" }, top.Select(i => i.Text).ToArray());
+            Assert.Equal("MaintenanceView", window.MenuItem("meuMaintenance").Tag);
+            Assert.Same(top[1], window.MenuItem("meuSetting").OwnerItem);
+        }
+
+        [Fact]
+        public void ShowDocument_OpensOneInstanceOfAView()
+        {
+            window.MenuItem("meuMaintenance").PerformClick();
+            var view = window.WorkItem.Items.Get<frmMaintenance>(typeof(frmMaintenance).ToString());
+            window.MenuItem("meuMaintenance").PerformClick();
+
+            Assert.NotNull(view);
+            Assert.Same(window.Form, view.MdiParent);
+            Assert.Single(window.Form.MdiChildren.OfType<frmMaintenance>());
+            Assert.Same(view, window.WorkItem.Items.Get<frmMaintenance>(typeof(frmMaintenance).ToString()));
+        }
+
+        [Fact]
+        public void AViewThatFailsToOpen_IsReportedByMailAndMessageBox()
+        {
+            var mail = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mail");
+            if (Directory.Exists(mail)) Directory.Delete(mail, true);
+            string caption = null;
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Stop").ToList())
+                {
+                    caption = box.Text;
+                    box.Close();
+                }
+            };
+            window.WorkItem.Items.Remove(window.DockPanel);
+            closer.Start();
+            try
+            {
+                window.MenuItem("meuSetting").PerformClick();
+            }
+            finally
+            {
+                closer.Stop();
+                window.WorkItem.Items.Add(window.DockPanel, "DockPanel");
+            }
+
+            Assert.Equal("Stop", caption);
+            for (int i = 0; i < 50 && (!Directory.Exists(mail) || Directory.GetFiles(mail).Length == 0); i++)
+                System.Threading.Thread.Sleep(100);
+            var sent = File.ReadAllText(Directory.GetFiles(mail).Single());
+            Assert.Contains("Subject: Error Message", sent);
+            var body = sent.Substring(sent.IndexOf("\r\n\r\n")).Replace("\r\n", "");
+            Assert.Contains("ShowDocument", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(body)));
+        }
+    }
+
+    [Collection("Main window")]
+    public class MaintenanceViewTests : CatalogueTest
+    {
+        readonly MainWindow window;
+        readonly PictureItem album;
+        readonly PictureItem other;
+
+        public MaintenanceViewTests(MainWindow window)
+        {
+            this.window = window;
+            Picture(Path.Combine(Outside, "Album"), "one.png");
+            Picture(Path.Combine(Outside, "Album"), "two.png");
+            Picture(Path.Combine(Outside, "Other"), "three.png");
+            Util.LoadDirectory(Path.Combine(Outside, "Album"), "ROOT");
+            Util.LoadDirectory(Path.Combine(Outside, "Other"), "ROOT");
+            PictureItem.SaveAll();
+            album = PictureItem.PictureList.Single(p => p.Name == "Album");
+            other = PictureItem.PictureList.Single(p => p.Name == "Other");
+        }
+
+        frmMaintenance Open()
+        {
+            var view = window.WorkItem.Items.AddNew<frmMaintenance>();
+            view.MdiParent = window.Form;
+            view.Show();
+            return view;
+        }
+
+        static T Find<T>(Control view, string name) where T : Control
+        {
+            return (T)view.Controls.Find(name, true).Single();
+        }
+
+        static T Field<T>(object view, string name)
+        {
+            return (T)typeof(frmMaintenance).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+        }
+
+        static TreeNode Node(frmMaintenance view, PictureItem item)
+        {
+            return Find<TreeView>(view, "treeViewPicture").Nodes.Find(item.ID, true).SingleOrDefault();
+        }
+
+        static void Choose(frmMaintenance view, string menuName)
+        {
+            var menu = Field<ContextMenuStrip>(view, "contextMenuTreeView");
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(Field<ToolStripItem>(view, menuName)) });
+        }
+
+        [Fact]
+        public void SelectingAFolder_ShowsItsDetailsAndPictures_AndSavesAnEditedName()
+        {
+            using (var view = Open())
+            {
+                var tree = Find<TreeView>(view, "treeViewPicture");
+                Assert.Equal(new[] { "Album", "Other" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t).ToArray());
+
+                tree.SelectedNode = Node(view, album);
+                Assert.Equal("Album", Find<TextBox>(view, "txtName").Text);
+                Assert.Equal(album.Path, Find<TextBox>(view, "txtPath").Text);
+                var grid = Find<DataGridView>(view, "grvPictures");
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.NotNull(grid.Rows[0].Cells["colImage"].Value);
+                Assert.Equal("Pictures(2)", Find<GroupBox>(view, "grpPictures").Text);
+                Find<CheckBox>(view, "chkShowPathColumn").Checked = true;
+                Assert.True(grid.Columns["colPath"].Visible);
+
+                Find<TextBox>(view, "txtName").Text = "Renamed";
+                grid.Rows[0].Cells["colFileName"].Value = "first";
+                tree.SelectedNode = Node(view, other);
+
+                Assert.Equal("Renamed", Node(view, album).Text);
+                var saved = new PictureManager.Core.Provider.XmlProvider().GetPictures().Single(p => p.ID == album.ID);
+                Assert.Equal("Renamed", saved.Name);
+                Assert.Contains("first", saved.FileNames.Values);
+            }
+        }
+
+        [Fact]
+        public void DeletingAFolder_RemovesIt_AndPutsItsFilesInTheBackupFolder()
+        {
+            using (var view = Open())
+            {
+                Find<TreeView>(view, "treeViewPicture").SelectedNode = Node(view, album);
+                Choose(view, "meuDelete");
+
+                Assert.Null(Node(view, album));
+                Assert.DoesNotContain(album, PictureItem.PictureList);
+                Assert.DoesNotContain(album.ID, File.ReadAllText(PictureSettings.Instance.StorageFolder + "PictureItem.xml"));
+                Assert.Equal(2, Directory.GetFiles(Path.Combine(PictureSettings.Instance.BackupFolder, "Album")).Length);
+            }
+        }
+
+        [Fact]
+        public void MovingAFolder_PutsItUnderTheChosenFolder()
+        {
+            using (var view = Open())
+            {
+                Find<TreeView>(view, "treeViewPicture").SelectedNode = Node(view, album);
+                var menu = Field<ContextMenuStrip>(view, "contextMenuTreeView");
+                typeof(ToolStripDropDown).GetMethod("OnOpening", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { new CancelEventArgs() });
+                var targets = Field<ToolStripMenuItem>(view, "meuMoveToFolderTree").DropDownItems.Cast<ToolStripItem>().ToList();
+                Assert.DoesNotContain(targets, t => t.Tag == album);
+
+                targets.Single(t => t.Tag == other).PerformClick();
+
+                Assert.Equal(other.ID, album.ParentID);
+                Assert.Same(Node(view, other), Node(view, album).Parent);
+                Assert.Equal(Path.Combine("Other", "Album"), album.RelativePath);
+            }
+        }
+    }
+}
