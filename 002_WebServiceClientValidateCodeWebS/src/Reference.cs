@@ -706,35 +706,6 @@ namespace WebServiceClient.ValidateCodeWebService {
 }
 
 namespace WebServiceClient.ValidateCodeWebService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://WebXml.com.cn/", ConfigurationName="ValidateCodeWebService.ValidateCodeWebServiceSoap")]
-    public interface ValidateCodeWebServiceSoap {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/ValidateCodeWebServiceSoap/smallValidateImageRequest", ReplyAction="http://WebXml.com.cn/ValidateCodeWebServiceSoap/smallValidateImageResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void smallValidateImage(string byString);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/ValidateCodeWebServiceSoap/smallValidateByteRequest", ReplyAction="http://WebXml.com.cn/ValidateCodeWebServiceSoap/smallValidateByteResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        ValidateCodeWebService.smallValidateByteResponse smallValidateByte(ValidateCodeWebService.smallValidateByteRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/ValidateCodeWebServiceSoap/enValidateImageRequest", ReplyAction="http://WebXml.com.cn/ValidateCodeWebServiceSoap/enValidateImageResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void enValidateImage(string byString);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/ValidateCodeWebServiceSoap/enValidateByteRequest", ReplyAction="http://WebXml.com.cn/ValidateCodeWebServiceSoap/enValidateByteResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        ValidateCodeWebService.enValidateByteResponse enValidateByte(ValidateCodeWebService.enValidateByteRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/ValidateCodeWebServiceSoap/cnValidateImageRequest", ReplyAction="http://WebXml.com.cn/ValidateCodeWebServiceSoap/cnValidateImageResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void cnValidateImage(string byString);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/ValidateCodeWebServiceSoap/cnValidateByteRequest", ReplyAction="http://WebXml.com.cn/ValidateCodeWebServiceSoap/cnValidateByteResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        ValidateCodeWebService.cnValidateByteResponse cnValidateByte(ValidateCodeWebService.cnValidateByteRequest request);
-    }
-
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://WebXml.com.cn/", ConfigurationName="ValidateCodeWebService.ValidateCodeWebServiceHttpGet")]
     public interface ValidateCodeWebServiceHttpGet {

@@ -1,55 +1,6 @@
 namespace WebServiceClient.TrainTimeWebService {
     
     
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://WebXml.com.cn/", ConfigurationName="TrainTimeWebService.TrainTimeWebServiceHttpGet")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public interface TrainTimeWebServiceHttpGet {
-        
-        // CODEGEN: Generating message contract since the wrapper name (getStationNameDataSetRequest) of message getStationNameDataSetRequest1 does not match the default value (getStationNameDataSet)
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationNameDataSetRequest", ReplyAction="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationNameDataSetResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        WebServiceClient.TrainTimeWebService.getStationNameDataSetResponse getStationNameDataSet(WebServiceClient.TrainTimeWebService.getStationNameDataSetRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getStationAndTimeByTrainCodeRequest) of message getStationAndTimeByTrainCodeRequest1 does not match the default value (getStationAndTimeByTrainCode)
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationAndTimeByTrainCodeRequest", ReplyAction="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationAndTimeByTrainCodeResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        WebServiceClient.TrainTimeWebService.getStationAndTimeByTrainCodeResponse getStationAndTimeByTrainCode(WebServiceClient.TrainTimeWebService.getStationAndTimeByTrainCodeRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getVersionTimeRequest) of message getVersionTimeRequest1 does not match the default value (getVersionTime)
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getVersionTimeRequest", ReplyAction="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getVersionTimeResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        WebServiceClient.TrainTimeWebService.getVersionTimeResponse getVersionTime(WebServiceClient.TrainTimeWebService.getVersionTimeRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getStationAndTimeDataSetByTrainCodeRequest) of message getStationAndTimeDataSetByTrainCodeRequest1 does not match the default value (getStationAndTimeDataSetByTrainCode)
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationAndTimeDataSetByTrainCodeRequ" +
-            "est", ReplyAction="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationAndTimeDataSetByTrainCodeResp" +
-            "onse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        WebServiceClient.TrainTimeWebService.getStationAndTimeDataSetByTrainCodeResponse getStationAndTimeDataSetByTrainCode(WebServiceClient.TrainTimeWebService.getStationAndTimeDataSetByTrainCodeRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getStationAndTimeDataSetByLikeTrainCodeRequest) of message getStationAndTimeDataSetByLikeTrainCodeRequest1 does not match the default value (getStationAndTimeDataSetByLikeTrainCode)
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationAndTimeDataSetByLikeTrainCo" +
-            "deRequest", ReplyAction="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationAndTimeDataSetByLikeTrainCo" +
-            "deResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        WebServiceClient.TrainTimeWebService.getStationAndTimeDataSetByLikeTrainCodeResponse getStationAndTimeDataSetByLikeTrainCode(WebServiceClient.TrainTimeWebService.getStationAndTimeDataSetByLikeTrainCodeRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getDetailInfoByTrainCodeRequest) of message getDetailInfoByTrainCodeRequest1 does not match the default value (getDetailInfoByTrainCode)
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getDetailInfoByTrainCodeRequest", ReplyAction="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getDetailInfoByTrainCodeResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        WebServiceClient.TrainTimeWebService.getDetailInfoByTrainCodeResponse getDetailInfoByTrainCode(WebServiceClient.TrainTimeWebService.getDetailInfoByTrainCodeRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getStationNameRequest) of message getStationNameRequest1 does not match the default value (getStationName)
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationNameRequest", ReplyAction="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationNameResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        WebServiceClient.TrainTimeWebService.getStationNameResponse getStationName(WebServiceClient.TrainTimeWebService.getStationNameRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getStationAndTimeByStationNameRequest) of message getStationAndTimeByStationNameRequest1 does not match the default value (getStationAndTimeByStationName)
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationAndTimeByStationNameRequest", ReplyAction="http://WebXml.com.cn/TrainTimeWebServiceHttpGet/getStationAndTimeByStationNameResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        WebServiceClient.TrainTimeWebService.getStationAndTimeByStationNameResponse getStationAndTimeByStationName(WebServiceClient.TrainTimeWebService.getStationAndTimeByStationNameRequest request);
-    }
-    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://WebXml.com.cn/", ConfigurationName="TrainTimeWebService.TrainTimeWebServiceHttpPost")]
     public interface TrainTimeWebServiceHttpPost {

@@ -2,42 +2,6 @@ namespace WebServiceClient.TrainTimeWebService {
     using System.Data;
     
     
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TrainTimeWebService.TrainTimeWebServiceSoap")]
-    public interface TrainTimeWebServiceSoap {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/getStationNameDataSet", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
-        System.Data.DataSet getStationNameDataSet();
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/getStationAndTimeByTrainCode", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
-        string[] getStationAndTimeByTrainCode(string TrainCode, string UserID);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/getVersionTime", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
-        string getVersionTime();
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/getStationAndTimeDataSetByTrainCode", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
-        System.Data.DataSet getStationAndTimeDataSetByTrainCode(string TrainCode, string UserID);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/getStationAndTimeDataSetByLikeTrainCode", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
-        System.Data.DataSet getStationAndTimeDataSetByLikeTrainCode(string TrainCode, string UserID);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/getDetailInfoByTrainCode", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
-        System.Data.DataSet getDetailInfoByTrainCode(string TrainCode, string UserID);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/getStationName", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
-        string[] getStationName();
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://WebXml.com.cn/getStationAndTimeByStationName", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
-        System.Data.DataSet getStationAndTimeByStationName(string StartStation, string ArriveStation, string UserID);
-    }
-    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
