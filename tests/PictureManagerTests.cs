@@ -186,7 +186,7 @@ namespace Tests
                 Assert.Equal(album.Path, Find<TextBox>(view, "txtPath").Text);
                 var grid = Find<DataGridView>(view, "grvPictures");
                 Assert.Equal(2, grid.Rows.Count);
-                Assert.NotNull(grid.Rows[0].Cells["colImage"].Value);
+                Assert.IsAssignableFrom<System.Drawing.Image>(grid.Rows[0].Cells["colImage"].Value);
                 Assert.Equal("Pictures(2)", Find<GroupBox>(view, "grpPictures").Text);
                 Find<CheckBox>(view, "chkShowPathColumn").Checked = true;
                 Assert.True(grid.Columns["colPath"].Visible);

@@ -119,8 +119,9 @@ namespace PictureManager
 						// Image.FromFile keeps the file locked while the image lives. Copying into
 						// a new Bitmap and disposing the original releases the file, so it can
 						// later be moved to the backup folder. A missing file gets a 10x10 blank
-						// bitmap instead.
-						var img = File.Exists(k.Path) ? Image.FromFile(k.Path) : new Bitmap(10, 10);
+						// bitmap instead. GetFullPath gives the stored path in the platform's own
+						// form, which Image.FromFile needs.
+						var img = File.Exists(k.Path) ? Image.FromFile(Path.GetFullPath(k.Path)) : new Bitmap(10, 10);
 						var image = new Bitmap(img);
 						img.Dispose();
 						picbox.Image = GraphicsImage(image);
