@@ -203,8 +203,11 @@ namespace Tests
         }
 
         [Fact]
-        public void DeletingAFolder_RemovesIt_AndPutsItsFilesInTheBackupFolder()
+        public void DeletingANestedFolder_RemovesIt_AndPutsItsFilesInTheBackupFolder()
         {
+            album.ParentID = other.ID;
+            album.SetRelativePathEmpty();
+            PictureItem.SaveAll();
             using (var view = Open())
             {
                 Find<TreeView>(view, "treeViewPicture").SelectedNode = Node(view, album);
@@ -213,7 +216,7 @@ namespace Tests
                 Assert.Null(Node(view, album));
                 Assert.DoesNotContain(album, PictureItem.PictureList);
                 Assert.DoesNotContain(album.ID, File.ReadAllText(PictureSettings.Instance.StorageFolder + "PictureItem.xml"));
-                Assert.Equal(2, Directory.GetFiles(Path.Combine(PictureSettings.Instance.BackupFolder, "Album")).Length);
+                Assert.Equal(2, Directory.GetFiles(Path.Combine(PictureSettings.Instance.BackupFolder, "Other", "Album")).Length);
             }
         }
 

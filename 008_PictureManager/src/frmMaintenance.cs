@@ -349,7 +349,7 @@ namespace PictureManager
 			// list.
 			Util.GetChildPictureItems(items, item.ID);
 			items.ForEach(d => PictureItem.PictureList.Remove(PictureItem.GetItem(d.ID)));
-			treeViewPicture.Nodes.Remove(treeViewPicture.SelectedNode);
+			treeViewPicture.SelectedNode.Remove();
 			// Clears the detail pane when the last node in the tree is gone.
 			if(treeViewPicture.Nodes.Count == 0)
 			{
