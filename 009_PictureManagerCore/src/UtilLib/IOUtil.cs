@@ -12,10 +12,7 @@ namespace UtilLib
         /// </summary>
         public static bool SetFile2Normal(string file)
         {
-            if (!File.Exists(file))
-                return false;
-            File.SetAttributes(file, FileAttributes.Normal);
-            return true;
+            return Infrastructure.Configuration.ConfigFileManagement.SetFile2Normal(file);
         }
 
         public static bool IsHaveFiles(string directory, bool recursive)
