@@ -87,10 +87,21 @@ namespace Tests
         }
 
         [Fact]
-        public void AViewThatFailsToOpen_IsReportedByMailAndMessageBox()
+        public void ShowDocument_OpensAClosedViewAgain()
         {
-            var mail = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mail");
-            if (Directory.Exists(mail)) Directory.Delete(mail, true);
+            window.MenuItem("meuMaintenance").PerformClick();
+            var closed = window.WorkItem.Items.Get<frmMaintenance>(typeof(frmMaintenance).ToString());
+            closed.Close();
+
+            Assert.Null(StopBoxCaption(() => window.MenuItem("meuMaintenance").PerformClick()));
+            var view = window.WorkItem.Items.Get<frmMaintenance>(typeof(frmMaintenance).ToString());
+            Assert.NotSame(closed, view);
+            Assert.Same(view, window.Form.MdiChildren.OfType<frmMaintenance>().Single());
+        }
+
+        /// <summary>Runs the action, closing the "Stop" message box that an error shows; gives its caption, or null.</summary>
+        static string StopBoxCaption(Action action)
+        {
             string caption = null;
             var closer = new Timer { Interval = 200 };
             closer.Tick += (s, e) =>
@@ -101,15 +112,31 @@ namespace Tests
                     box.Close();
                 }
             };
-            window.WorkItem.Items.Remove(window.DockPanel);
             closer.Start();
             try
             {
-                window.MenuItem("meuSetting").PerformClick();
+                action();
             }
             finally
             {
                 closer.Stop();
+            }
+            return caption;
+        }
+
+        [Fact]
+        public void AViewThatFailsToOpen_IsReportedByMailAndMessageBox()
+        {
+            var mail = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mail");
+            if (Directory.Exists(mail)) Directory.Delete(mail, true);
+            string caption;
+            window.WorkItem.Items.Remove(window.DockPanel);
+            try
+            {
+                caption = StopBoxCaption(() => window.MenuItem("meuSetting").PerformClick());
+            }
+            finally
+            {
                 window.WorkItem.Items.Add(window.DockPanel, "DockPanel");
             }
 

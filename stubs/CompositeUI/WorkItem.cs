@@ -1,8 +1,10 @@
 // Stand-in for the Composite UI Application Block (Microsoft.Practices.CompositeUI, .Collections and
-// Microsoft.Practices.ObjectBuilder), which no package registry serves here: a WorkItem holding keyed objects,
-// building them through their injection constructor and service dependencies, and the module base class.
+// Microsoft.Practices.ObjectBuilder), which no package registry serves here: a WorkItem holding keyed objects
+// (a component until it is disposed), building them through their injection constructor and service
+// dependencies, and the module base class.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using Microsoft.Practices.CompositeUI.Collections;
@@ -83,9 +85,13 @@ namespace Microsoft.Practices.CompositeUI.Collections
             return items.ContainsKey(key);
         }
 
+        /// <summary>Adds the item under the key; a component leaves the collection when it is disposed.</summary>
         public void Add(object item, string key)
         {
             items.Add(key, item);
+            IComponent component = item as IComponent;
+            if (component != null)
+                component.Disposed += (sender, e) => Remove(sender);
         }
 
         public void Remove(object item)
