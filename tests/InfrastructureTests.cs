@@ -74,6 +74,7 @@ namespace Tests
                 var loaded = (Sample)ConfigFileManagement.Load(typeof(Sample), name, false);
                 Assert.Equal("kept", loaded.Name);
                 Assert.True(loaded.IsActive);
+                Assert.Throws<InvalidOperationException>(() => ConfigFileManagement.Save(new Uri("http://localhost/"), name));
 
                 File.WriteAllText(full, "<List><Sample><Name>a</Name></Sample><Other/><Sample><Name>b</Name></Sample></List>");
                 var list = ConfigFileManagement.LoadList(typeof(Sample), name);

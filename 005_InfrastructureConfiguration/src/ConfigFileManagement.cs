@@ -120,9 +120,10 @@ namespace Infrastructure.Configuration
 				writer = new StreamWriter (fullname, false);
 				serializer.Serialize (writer, setting);
 			} catch (Exception ex) {
-				// Failures are only written to the console, so the caller cannot tell that nothing
-				// was saved.
+				// Failures are written to the console and passed on, so the caller knows that
+				// nothing was saved.
 				System.Console.Write (ex.StackTrace);
+				throw;
 			}
 			finally {
 				if (writer!=null)

@@ -256,7 +256,10 @@ namespace Infrastructure.Configuration
         {
             // Remove and then Add makes this an overwrite, because Add on an existing key would
             // otherwise merge values. This uses configuration directly, so it only works when an
-            // explicit file was opened.
+            // explicit file was opened. Reading appSettings through GetSection makes the section
+            // read-only, so the file is then opened again to be written.
+            if (configuration.AppSettings.IsReadOnly())
+                configuration = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = configuration.FilePath }, ConfigurationUserLevel.None);
             configuration.AppSettings.Settings.Remove(key);
             configuration.AppSettings.Settings.Add(key, newValue);
             configuration.Save(ConfigurationSaveMode.Modified);
