@@ -63,6 +63,7 @@ namespace Infrastructure.UI
 				finally
 				{
 					stream.Close();
+					_image.Dispose();
 				}
 			}
         
