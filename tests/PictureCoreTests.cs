@@ -107,6 +107,15 @@ namespace Tests
             Assert.False(read.IsChanged);
             Assert.Same(item, PictureItem.GetItem(item.ID));
             Assert.Null(PictureItem.GetItem("unknown").ID);
+
+            // A malformed value fails the whole read, so no part of the catalogue is written back for all of it.
+            File.WriteAllText(PictureSettings.Instance.StorageFolder + "PictureItem.xml",
+                "<Picture><Item ID=\"a\" IsNameBeFileName=\"maybe\" /><Item ID=\"b\" /></Picture>");
+            var onLog = typeof(UtilLib.Util).GetField("OnLog", BindingFlags.NonPublic | BindingFlags.Static);
+            var handlers = onLog.GetValue(null);
+            onLog.SetValue(null, null);
+            try { Assert.Throws<FormatException>(() => new XmlProvider().GetPictures()); }
+            finally { onLog.SetValue(null, handlers); }
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml;
 using UtilLib;
@@ -46,8 +47,8 @@ namespace PictureManager.Core.Provider
         }
 
         /// <summary>
-        /// Returns an empty list when the file is missing; any parse error is logged and the items
-        /// read so far are returned, still unsorted.
+        /// Returns an empty list when the file is missing; any parse error is logged and thrown, so
+        /// no part of the catalogue is taken for the whole of it and written back.
         /// </summary>
         public override List<PictureItem> GetPictures()
         {
@@ -108,6 +109,7 @@ namespace PictureManager.Core.Provider
             catch (Exception ex)
             {
                 UtilLib.Util.Log(LogLevel.Error, ex);
+                throw;
             }
 
             return items;
@@ -201,9 +203,10 @@ namespace PictureManager.Core.Provider
         // 处理业务基类的信息
         private void GetBusinessBase<T, TKey>(T item, XmlNode node) where T : BusinessBase<T, TKey>, new()
         {
-            // Dates that are missing or fail to parse load as DateTime.MinValue.
+            // Dates that are missing or fail to parse load as DateTime.MinValue. They are read in
+            // the invariant culture they are written in.
             DateTime tmp = DateTime.MinValue;
-            if (!(node.Attributes["DateCreated"] != null && DateTime.TryParse(node.Attributes["DateCreated"].InnerText, out tmp)))
+            if (!(node.Attributes["DateCreated"] != null && DateTime.TryParse(node.Attributes["DateCreated"].InnerText, CultureInfo.InvariantCulture, DateTimeStyles.None, out tmp)))
             {
                 item.DateCreated = DateTime.MinValue;
             }
@@ -213,7 +216,7 @@ namespace PictureManager.Core.Provider
             }
 
             tmp = DateTime.MinValue;
-            if (!(node.Attributes["DateModified"] != null && DateTime.TryParse(node.Attributes["DateModified"].InnerText, out tmp)))
+            if (!(node.Attributes["DateModified"] != null && DateTime.TryParse(node.Attributes["DateModified"].InnerText, CultureInfo.InvariantCulture, DateTimeStyles.None, out tmp)))
             {
                 item.DateModified = DateTime.MinValue;
             }
@@ -225,10 +228,9 @@ namespace PictureManager.Core.Provider
 
         private void WriteBusinessBase<T, TKey>(T item, XmlTextWriter writer) where T : BusinessBase<T, TKey>, new()
         {
-            // ToString uses the current culture and TryParse reads with it too, so a file written
-            // under one culture may not parse under another and then loads as MinValue.
-            writer.WriteAttributeString("DateCreated", item.DateCreated.ToString());
-            writer.WriteAttributeString("DateModified", item.DateModified.ToString());
+            // Written in the invariant culture, so a file reads back the same under any culture.
+            writer.WriteAttributeString("DateCreated", item.DateCreated.ToString(CultureInfo.InvariantCulture));
+            writer.WriteAttributeString("DateModified", item.DateModified.ToString(CultureInfo.InvariantCulture));
         }
 
         #endregion
