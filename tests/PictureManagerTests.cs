@@ -230,6 +230,29 @@ namespace Tests
         }
 
         [Fact]
+        public void APictureDroppedOnTheGrid_IsSaved_AndDeletingItsRowRemovesIt()
+        {
+            using (var view = Open())
+            {
+                Find<TreeView>(view, "treeViewPicture").SelectedNode = Node(view, album);
+                var grid = Find<DataGridView>(view, "grvPictures");
+                var dropped = new DataObject(DataFormats.FileDrop, new[] { Picture(Path.Combine(Outside, "New"), "four.png") });
+                typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DragEventArgs(dropped, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move) });
+                Assert.Contains("four", album.FileNames.Values);
+                Assert.Equal(3, grid.Rows.Count);
+
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colFileName"].Value == "four");
+                ((System.Data.DataRowView)row.DataBoundItem).Delete();
+                typeof(DataGridView).GetMethod("OnUserDeletedRow", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewRowEventArgs(row) });
+
+                Assert.DoesNotContain("four", album.FileNames.Values);
+                Assert.DoesNotContain("four", File.ReadAllText(PictureSettings.Instance.StorageFolder + "PictureItem.xml"));
+            }
+        }
+
+        [Fact]
         public void DeletingANestedFolder_RemovesIt_AndPutsItsFilesInTheBackupFolder()
         {
             album.ParentID = other.ID;

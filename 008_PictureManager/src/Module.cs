@@ -89,6 +89,8 @@ namespace PictureManager
             }
             // SendAsync hands the message back as user state when it completes.
             object userState = oMail;
+            // The message, with its attachment and stream, and the client are released once the send ends.
+            client.SendCompleted += delegate { oMail.Dispose(); client.Dispose(); };
 
             try
             {
@@ -100,6 +102,8 @@ namespace PictureManager
             catch (Exception ex)
             {
                 Debug.WriteLine(ex.StackTrace);
+                oMail.Dispose();
+                client.Dispose();
             }
 
             //Dispaly error messag

@@ -107,7 +107,7 @@ namespace PictureManager
 			{
 				Infrastructure.UI.BindingManager.Instance.Binding(pnlInfo, currentItem, true);
 
-				DtPicture.Rows.Clear();
+				ClearPictureRows();
 				currentItem.FileNames.Select(t => new { FileName = t.Value, Path = t.Key }).ToList().ForEach(k =>
 				{
 					var dr = DtPicture.NewRow();
@@ -154,9 +154,19 @@ namespace PictureManager
 			txtDesc.Text = string.Empty;
 			chkIsNameBeFileName.Checked = false;
 
-			DtPicture.Rows.Clear();
+			ClearPictureRows();
 			grvPictures.DataSource = DtPicture;
 			grpPictures.Text = Resources.Pictures;
+		}
+
+		/// <summary>
+		/// Empties the grid's table and disposes the images its rows held.
+		/// </summary>
+		void ClearPictureRows()
+		{
+			var images = DtPicture.Rows.Cast<DataRow>().Select(r => r["Image", r.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default] as Image).ToList();
+			DtPicture.Rows.Clear();
+			images.ForEach(i => { if(i != null) i.Dispose(); });
 		}
 
 		void EndCurrentEdit()
@@ -326,6 +336,8 @@ namespace PictureManager
 					if(!syncOper.EndInvoke(ar))
 					{
 						MessageBox.Show(Resources.FailtoSync, Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						// The bindings cleared above are restored, as RefreshTreeView does on success.
+						BindingControl();
 					}
 					else
 					{
@@ -686,8 +698,10 @@ namespace PictureManager
 					DtPicture.Rows.Add(dr);
 				}
 				// New rows exist only in the table until here. EndCurrentEdit copies them into
-				// FileNames before saving.
+				// FileNames before saving. Saving may move the files, so the grid is bound again to
+				// the saved paths, with its rows unchanged, and a row deleted next is removed.
 				SaveCurrentItem();
+				BindingControl();
 			}
 		}
 

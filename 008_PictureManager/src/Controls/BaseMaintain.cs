@@ -102,6 +102,16 @@ namespace PictureManager.Controls
             {
                 components.Dispose();
             }
+            // The float window can outlive this content: its handlers and the layout timer are released with it.
+            if (disposing && topWindow != null)
+            {
+                topWindow.Move -= TopWindow_Move;
+                topWindow.ResizeEnd -= TopWindow_ResizeEnd;
+            }
+            if (disposing && _layoutTimer != null)
+            {
+                _layoutTimer.Dispose();
+            }
             base.Dispose(disposing);
         }
 
