@@ -71,6 +71,7 @@ namespace Tests
 
                 Assert.False(popup.Visible);
                 var circles = Field<DealerCircleDataSet>(form, "dealerCircles");
+                Assert.Equal(5, circles.TransactionTable.Count(t => t.CircleID == 3));
                 var circle = circles.CircleTable.Single(c => c.CircleID == 3);
                 Assert.True(circle.Approve);
                 Assert.True(circle.IsSendEmail);
@@ -101,6 +102,7 @@ namespace Tests
                 detail.CurrentCell.Value = true;
 
                 var circles = Field<DealerCircleDataSet>(form, "dealerCircles");
+                Assert.Equal(50, circles.TransactionTable.Rows.Count);
                 Assert.True(circles.CircleTable.Single(c => c.CircleID == 5).Approve);
                 Assert.False(circles.CircleTable.Single(c => c.CircleID == 4).Approve);
             }

@@ -47,6 +47,8 @@ namespace TechTest
                 tdr.CircleID = index % 10;
                 tdr.TradeID = index;
                 tdr.TradeDate = DateTime.Now.AddDays(index);
+
+                dealerCircles.TransactionTable.Rows.Add(tdr);
             }
 
             // This binds to the table filled here rather than the designer's dataset instance.
@@ -119,9 +121,11 @@ namespace TechTest
 
             if (crow == null) { System.Console.WriteLine("NULL"); return; }
 
-            crow.Approve = dr.Approve;
-            crow.IsSendEmail = dr.SendEmail;
-            crow.IsSettleDayRestriction = dr.SettleDayRestriction;
+            // The edited value is not posted to the row yet: the focused column gives e.Value, the
+            // others the row's values.
+            crow.Approve = grvDetail.FocusedColumn == colApprove1 ? (bool)e.Value : dr.Approve;
+            crow.IsSendEmail = grvDetail.FocusedColumn == colSendEmail ? (bool)e.Value : dr.SendEmail;
+            crow.IsSettleDayRestriction = grvDetail.FocusedColumn == colSettleDayRestriction ? (bool)e.Value : dr.SettleDayRestriction;
         }
     }
 }

@@ -42,6 +42,7 @@ namespace TechTest {
                 d.CircleID = i % 10;
                 d.TradeID = i;
                 d.TradeDate = DateTime.Now.AddDays(i);
+                dealerCircles.TransactionTable.Rows.Add(d);
             }
 
             // The grid's DataMember, set to CircleTable, picks the top level within this set.

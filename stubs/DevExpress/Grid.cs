@@ -284,6 +284,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             return row == null ? null : row.Row;
         }
 
+        /// <summary>The column of the focused cell; null with no focused cell.</summary>
+        public GridColumn FocusedColumn
+        {
+            get { return grid == null || grid.CurrentCell == null ? null : Columns.FirstOrDefault(c => c.Name == grid.CurrentCell.OwningColumn.Name); }
+        }
+
         public void BestFitColumns()
         {
             if (grid != null)
