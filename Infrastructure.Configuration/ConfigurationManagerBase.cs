@@ -24,7 +24,7 @@ namespace Infrastructure.Configuration
 
         #region 成员定义
 
-        private Dictionary<string, IConfigurationSectionHandler> configurationSectionhandlers = new Dictionary<string, IConfigurationSectionHandler>();
+        private Dictionary<string, IConfigurationSectionHandler> configurationSectionHandlers = new Dictionary<string, IConfigurationSectionHandler>();
         private Dictionary<Type, MethodInfo> configurationSectionMethods = new Dictionary<Type, MethodInfo>();
 	
 		#endregion
@@ -109,10 +109,10 @@ namespace Infrastructure.Configuration
                     IConfigurationSectionHandler handler = null;
                     // Handlers are cached by their declared type string, and the lock keeps
                     // concurrent calls from adding the same key twice.
-                    lock (configurationSectionhandlers)
+                    lock (configurationSectionHandlers)
                     {
                         // create a new section storage
-                        if (!configurationSectionhandlers.TryGetValue(section.SectionInformation.Type, out handler))
+                        if (!configurationSectionHandlers.TryGetValue(section.SectionInformation.Type, out handler))
                         {
                             string handlerTypeName = section.SectionInformation.Type;
                             System.Type handlerType;
@@ -154,7 +154,7 @@ namespace Infrastructure.Configuration
 
                             // only save if we have a valid handler
                             if (handler != null)
-                                configurationSectionhandlers.Add(handlerTypeName, handler);
+                                configurationSectionHandlers.Add(handlerTypeName, handler);
                         }
                     }
 
@@ -214,7 +214,7 @@ namespace Infrastructure.Configuration
         /// <returns>指定段的特定的一个值。如果没有找到这个值，则返回指定的默认字符串</returns>
         public string GetAppSetting(string key, string defaultValue)
         {
-            string v = (string)this.AppSettings[key];
+            string v = this.AppSettings[key];
             if (v == null)
                 v = defaultValue;
 

@@ -11,7 +11,7 @@ namespace Infrastructure.UI.Abstract
         /// <summary>
         /// ctrol和binding对应
         /// </summary>
-        private Hashtable bingdingCache = new Hashtable();
+        private Hashtable bindingCache = new Hashtable();
 
 		/// <summary>
 		/// 构造函数。
@@ -40,9 +40,9 @@ namespace Infrastructure.UI.Abstract
 			{
                 // Old bindings for this control are dropped first so the cache and DataBindings
                 // never hold stale entries.
-                if (bingdingCache.ContainsKey(control))
+                if (bindingCache.ContainsKey(control))
                 {
-                    bingdingCache.Remove(control);
+                    bindingCache.Remove(control);
                 }
                 control.DataBindings.Clear();
 				success = ActualBinding(control, property, obj);
@@ -79,9 +79,9 @@ namespace Infrastructure.UI.Abstract
 			control.DataBindings.Add(binding);
             // Keeps one binding per control; a later binding for the same control replaces the
             // cached one.
-            if (bingdingCache.Contains(control))
-                bingdingCache.Remove(control);
-            bingdingCache.Add(control, binding);
+            if (bindingCache.Contains(control))
+                bindingCache.Remove(control);
+            bindingCache.Add(control, binding);
 			return binding;
 		}
         /// <summary>
@@ -89,7 +89,7 @@ namespace Infrastructure.UI.Abstract
         /// </summary>
         public virtual void ClearBinding()
         {
-            foreach (Object key in bingdingCache.Keys)
+            foreach (Object key in bindingCache.Keys)
             {
                 Control control = key as Control;
                 if (control == null)
@@ -97,7 +97,7 @@ namespace Infrastructure.UI.Abstract
                 else
                     control.DataBindings.Clear();
             }
-            bingdingCache.Clear();
+            bindingCache.Clear();
         }
 
 
@@ -110,9 +110,9 @@ namespace Infrastructure.UI.Abstract
             if (ctrl == null)
                 return;
             // Only controls bound through this manager can be committed here; others are ignored.
-            if (null != bingdingCache && bingdingCache.Contains(ctrl))
+            if (null != bindingCache && bindingCache.Contains(ctrl))
             {
-                Binding binding = (Binding)bingdingCache[ctrl];
+                Binding binding = (Binding)bindingCache[ctrl];
                 // Committing needs both a data source and a binding manager, otherwise there is
                 // nothing to push into.
                 if (binding.DataSource != null && binding.BindingManagerBase != null)
@@ -125,9 +125,9 @@ namespace Infrastructure.UI.Abstract
         /// </summary>
         public void EndCurrentEdit()
         {
-            if (null != bingdingCache)
+            if (null != bindingCache)
             {
-                foreach (Binding binding in bingdingCache.Values)
+                foreach (Binding binding in bindingCache.Values)
                 {
                     if(binding.DataSource != null&& binding.BindingManagerBase != null)
 						binding.BindingManagerBase.EndCurrentEdit();
