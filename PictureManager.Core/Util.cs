@@ -32,12 +32,12 @@ namespace PictureManager.Core
 
             try
             {
-                DirectoryInfo direct = new DirectoryInfo(directory);
+                DirectoryInfo directoryInfo = new DirectoryInfo(directory);
 
                 PictureItem item;
-                if (PictureItem.PictureList.Any(p => p.Path == direct.FullName))
+                if (PictureItem.PictureList.Any(p => p.Path == directoryInfo.FullName))
                 {
-                    item = PictureItem.PictureList.FirstOrDefault(p => p.Path == direct.FullName);
+                    item = PictureItem.PictureList.FirstOrDefault(p => p.Path == directoryInfo.FullName);
                     // An item found directly under the root node is moved under the given parent,
                     // so a rescan can re-nest a folder that was loaded before.
                     if (item.ParentID == PictureSettings.Instance.PictureRootNode)
@@ -46,12 +46,12 @@ namespace PictureManager.Core
                 else
                 {
                     item = new PictureItem();
-                    item.DateCreated = direct.CreationTime;
-                    item.DateModified = direct.LastWriteTime;
+                    item.DateCreated = directoryInfo.CreationTime;
+                    item.DateModified = directoryInfo.LastWriteTime;
                     item.ID = Guid.NewGuid().ToString();
                     item.ParentID = parentID;
-                    item.Name = direct.Name;
-                    item.Path = direct.FullName;
+                    item.Name = directoryInfo.Name;
+                    item.Path = directoryInfo.FullName;
                     PictureItem.PictureList.Add(item);
                 }
 
@@ -139,23 +139,23 @@ namespace PictureManager.Core
                         else
                         {
                             p.FileNames.Remove(file.Key);
-                            // Here true means the file lies outside the application base folder;
-                            // only folders inside it are deleted once they are empty.
-                            bool isDirectory = Path.GetDirectoryName(file.Key).IndexOf(AppDomain.CurrentDomain.BaseDirectory) == -1;
+                            // A file outside the application base folder is copied and stays where
+                            // it is; only folders inside it are deleted once they are empty.
+                            bool isOutsideBaseFolder = Path.GetDirectoryName(file.Key).IndexOf(AppDomain.CurrentDomain.BaseDirectory) == -1;
                             // 因更名而创建同名文件
                             if (p.IsNameBeFileName && !p.FileNames.ContainsKey(Path.Combine(p.Path, file.Value).Replace("/", "\\")))
                             {
-                                IOUtil.MoveFileToPath(file.Key, p.Path, file.Value + Path.GetExtension(file.Key), isDirectory);
+                                IOUtil.MoveFileToPath(file.Key, p.Path, file.Value + Path.GetExtension(file.Key), isOutsideBaseFolder);
                                 p.FileNames.Add(newFileName, file.Value);
                             }
                             else
                             {
-                                IOUtil.MoveFileToPath(file.Key, p.Path, isDirectory);
+                                IOUtil.MoveFileToPath(file.Key, p.Path, isOutsideBaseFolder);
                                 p.FileNames.Add(Path.Combine(p.Path, Path.GetFileName(file.Key)).Replace("/", "\\"), file.Value);
                             }
 
                             // 修改之前路径无任何文件则删除图片文件夹
-                            if (!isDirectory && !IOUtil.IsHaveFiles(Path.GetDirectoryName(file.Key), true))
+                            if (!isOutsideBaseFolder && !IOUtil.IsHaveFiles(Path.GetDirectoryName(file.Key), true))
                             {
                                 Directory.Delete(Path.GetDirectoryName(file.Key), true);
                             }
