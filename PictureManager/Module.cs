@@ -40,7 +40,6 @@ namespace PictureManager
 
             AddMenuService();
             AddLogService();
-            ResourceManager resourceManager = new ResourceManager("Resources", Assembly.GetExecutingAssembly());
         }
 
         private void AddLogService()
@@ -87,8 +86,6 @@ namespace PictureManager
                 client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
                 client.PickupDirectoryLocation = Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, smtp.SpecifiedPickupDirectory.PickupDirectoryLocation)).FullName;
             }
-            // SendAsync hands the message back as user state when it completes.
-            object userState = oMail;
             // The message, with its attachment and stream, and the client are released once the send ends.
             client.SendCompleted += delegate { oMail.Dispose(); client.Dispose(); };
 
@@ -96,7 +93,8 @@ namespace PictureManager
             {
                 // SendAsync returns before delivery. This catch only sees errors raised while
                 // starting the send. Later delivery failures are not reported here.
-                client.SendAsync(oMail, userState);
+                // SendAsync hands the message back as user state when it completes.
+                client.SendAsync(oMail, oMail);
             }
             //If the SMTP Server was not respond,only log
             catch (Exception ex)
@@ -126,13 +124,13 @@ namespace PictureManager
             foreach (var item in config.MenuItems)
             {
                 MenuItem menuItem = item as MenuItem;
-                ToolStripMenuItem menuStrip = new ToolStripMenuItem();
-                menuStrip.Text = menuItem.Text;
-                menuStrip.Tag = menuItem.Form;
+                ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem();
+                toolStripMenuItem.Text = menuItem.Text;
+                toolStripMenuItem.Tag = menuItem.Form;
                 if (!menuItem.Form.IsNullOrWhitespace())
-                    menuStrip.Click += new EventHandler(childItem_Click);
-                AddChildMenuItem(menuItem, menuStrip);
-                menu.Items.Add(menuStrip);
+                    toolStripMenuItem.Click += new EventHandler(childItem_Click);
+                AddChildMenuItem(menuItem, toolStripMenuItem);
+                menu.Items.Add(toolStripMenuItem);
             }
 
             // The strip joins the panel only after the whole tree is built.
@@ -145,17 +143,17 @@ namespace PictureManager
         /// </summary>
         private void AddChildMenuItem(MenuItem element, ToolStripMenuItem item)
         {
-            foreach (var members in element.MenuItems)
+            foreach (var child in element.MenuItems)
             {
-                MenuItem menuItem = members as MenuItem;
-                ToolStripMenuItem menuStrip = new ToolStripMenuItem();
-                menuStrip.Name = "meu" + menuItem.ID;
-                menuStrip.Text = menuItem.Text;
-                menuStrip.Tag = menuItem.Form;
+                MenuItem menuItem = child as MenuItem;
+                ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem();
+                toolStripMenuItem.Name = "meu" + menuItem.ID;
+                toolStripMenuItem.Text = menuItem.Text;
+                toolStripMenuItem.Tag = menuItem.Form;
                 if (!menuItem.Form.IsNullOrWhitespace())
-                    menuStrip.Click += new EventHandler(childItem_Click);
-                AddChildMenuItem(menuItem, menuStrip);
-                item.DropDownItems.Add(menuStrip);
+                    toolStripMenuItem.Click += new EventHandler(childItem_Click);
+                AddChildMenuItem(menuItem, toolStripMenuItem);
+                item.DropDownItems.Add(toolStripMenuItem);
             }
         }
 
@@ -192,12 +190,12 @@ namespace PictureManager
                 }
                 var smartPart = WorkItem.Items.Get<TypeName>(typeof(TypeName).ToString());
 
-                DockPanel DockPanel = WorkItem.RootWorkItem.Items.Get<DockPanel>("DockPanel");
+                DockPanel dockPanel = WorkItem.RootWorkItem.Items.Get<DockPanel>("DockPanel");
                 // Matches on runtime type, so any docked content of the same type counts as
                 // already open.
-                if (DockPanel.Contents.Any(p => p.GetType() == smartPart.GetType()))
+                if (dockPanel.Contents.Any(p => p.GetType() == smartPart.GetType()))
                 {
-                    IDockContent dockContent = DockPanel.Contents.FirstOrDefault(p => p.GetType() == smartPart.GetType()) as IDockContent;
+                    IDockContent dockContent = dockPanel.Contents.FirstOrDefault(p => p.GetType() == smartPart.GetType()) as IDockContent;
                     if (dockContent != null)
                     {
                         dockContent.DockHandler.Activate();
@@ -207,14 +205,14 @@ namespace PictureManager
 
                 // In SystemMdi style the form must be an MDI child of the top-level form instead
                 // of being shown in the dock panel.
-                if (DockPanel.DocumentStyle == DocumentStyle.SystemMdi && DockPanel.TopLevelControl is Form)
+                if (dockPanel.DocumentStyle == DocumentStyle.SystemMdi && dockPanel.TopLevelControl is Form)
                 {
-                    smartPart.MdiParent = DockPanel.TopLevelControl as Form;
+                    smartPart.MdiParent = dockPanel.TopLevelControl as Form;
                     smartPart.Show();
                 }
                 else
                 {
-                    smartPart.Show(DockPanel);
+                    smartPart.Show(dockPanel);
                 }
             }
             catch (Exception ex)

@@ -115,7 +115,6 @@ namespace PictureManager
 					dr["Path"] = k.Path;
 					try
 					{
-						var picbox = new PictureBox();
 						// Image.FromFile keeps the file locked while the image lives. Copying into
 						// a new Bitmap and disposing the original releases the file, so it can
 						// later be moved to the backup folder. A missing file gets a 10x10 blank
@@ -124,8 +123,7 @@ namespace PictureManager
 						var img = File.Exists(k.Path) ? Image.FromFile(Path.GetFullPath(k.Path)) : new Bitmap(10, 10);
 						var image = new Bitmap(img);
 						img.Dispose();
-						picbox.Image = GraphicsImage(image);
-						dr["Image"] = picbox.Image;
+						dr["Image"] = GraphicsImage(image);
 					}
 					catch
 					{
@@ -246,11 +244,11 @@ namespace PictureManager
 			var toolStripItems = new List<ToolStripItem>();
 			PictureItem.PictureList.ForEach(p =>
 			{
-				var ke = new ToolStripMenuItem();
-				ke.Name = "meu" + p.ID;
-				ke.Text = p.RelativePath;
-				ke.Tag = p;
-				toolStripItems.Add(ke);
+				var menuItem = new ToolStripMenuItem();
+				menuItem.Name = "meu" + p.ID;
+				menuItem.Text = p.RelativePath;
+				menuItem.Tag = p;
+				toolStripItems.Add(menuItem);
 			});
 			return toolStripItems;
 		}
@@ -272,13 +270,13 @@ namespace PictureManager
 			}
 		}
 
-		void LoadDirectory(string Path)
+		void LoadDirectory(string path)
 		{
 			BackgroundWorker(true);
 			// 2. 宣告非同步作業
 			var syncOper = new AsyncFunctionCallDelegate<string, bool>(LoadDirectorySync);
 			// 3. 呼叫非同步作業
-			syncOper.BeginInvoke(Path, ar =>
+			syncOper.BeginInvoke(path, ar =>
 			{
 				// The completion callback runs on a thread-pool thread, so all control and
 				// message-box work is marshalled back to the UI thread.
@@ -301,16 +299,16 @@ namespace PictureManager
 			}, null);
 		}
 
-		bool LoadAllDirectory(string[] Paths)
+		bool LoadAllDirectory(string[] paths)
 		{
 			var result = true;
 			// Because of the && short-circuit, once one directory fails, the directories after it
 			// are not loaded.
-			for(int i = 0; i <= Paths.Length - 1; i++)
+			for(int i = 0; i <= paths.Length - 1; i++)
 			{
 				// Dropped plain files are skipped, and only directories are loaded.
-				if(!Directory.Exists(Paths[i])) continue;
-				result = result && Util.LoadDirectory(Paths[i], PictureSettings.Instance.PictureRootNode);
+				if(!Directory.Exists(paths[i])) continue;
+				result = result && Util.LoadDirectory(paths[i], PictureSettings.Instance.PictureRootNode);
 			}
 			return result;
 		}
@@ -423,8 +421,8 @@ namespace PictureManager
 			openFileDialogPictureGrid.InitialDirectory = currentItem.Path;
 			if(openFileDialogPictureGrid.ShowDialog() == DialogResult.OK)
 			{
-				var Files = openFileDialogPictureGrid.FileNames.ToList();
-				Files.ForEach(f =>
+				var files = openFileDialogPictureGrid.FileNames.ToList();
+				files.ForEach(f =>
 				{
 					// Paths already listed are skipped. The display name defaults to the file name
 					// without its extension.
@@ -683,12 +681,10 @@ namespace PictureManager
 					dr["Path"] = files[i];
 					try
 					{
-						var picbox = new PictureBox();
 						var img = File.Exists(files[i]) ? Image.FromFile(files[i]) : new Bitmap(10, 10);
 						var image = new Bitmap(img);
 						img.Dispose();
-						picbox.Image = GraphicsImage(image);
-						dr["Image"] = picbox.Image;
+						dr["Image"] = GraphicsImage(image);
 					}
 					catch
 					{

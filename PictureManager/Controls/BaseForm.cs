@@ -119,31 +119,31 @@ namespace PictureManager.Controls
 
             if (smartPart != null)
             {
-                DockPanel Panel = this.WorkItem.RootWorkItem.Items.Get<WeifenLuo.WinFormsUI.Docking.DockPanel>("DockPanel");
-                int Left = 0, Top = 0, Height = 0, Width = 0;
+                DockPanel panel = this.WorkItem.RootWorkItem.Items.Get<WeifenLuo.WinFormsUI.Docking.DockPanel>("DockPanel");
+                int left = 0, top = 0, height = 0, width = 0;
 
                 // Layout keys are the full type name plus a suffix, matching the keys BaseMaintain
                 // writes after a move or resize.
                 if (ConfigurationManager.Instance.CustomizedLayoutTable.ContainsKey(typeof(TypeName).ToString() + "_Left"))
-                { int.TryParse(ConfigurationManager.Instance.CustomizedLayoutTable[typeof(TypeName).ToString() + "_Left"].ToString(), out Left); }
+                { int.TryParse(ConfigurationManager.Instance.CustomizedLayoutTable[typeof(TypeName).ToString() + "_Left"].ToString(), out left); }
                 if (ConfigurationManager.Instance.CustomizedLayoutTable.ContainsKey(typeof(TypeName).ToString() + "_Top"))
-                { int.TryParse(ConfigurationManager.Instance.CustomizedLayoutTable[typeof(TypeName).ToString() + "_Top"].ToString(), out Top); }
+                { int.TryParse(ConfigurationManager.Instance.CustomizedLayoutTable[typeof(TypeName).ToString() + "_Top"].ToString(), out top); }
                 if (ConfigurationManager.Instance.CustomizedLayoutTable.ContainsKey(typeof(TypeName).ToString() + "_Height"))
-                { int.TryParse(ConfigurationManager.Instance.CustomizedLayoutTable[typeof(TypeName).ToString() + "_Height"].ToString(), out Height); }
+                { int.TryParse(ConfigurationManager.Instance.CustomizedLayoutTable[typeof(TypeName).ToString() + "_Height"].ToString(), out height); }
                 if (ConfigurationManager.Instance.CustomizedLayoutTable.ContainsKey(typeof(TypeName).ToString() + "_Width"))
-                { int.TryParse(ConfigurationManager.Instance.CustomizedLayoutTable[typeof(TypeName).ToString() + "_Width"].ToString(), out Width); }
+                { int.TryParse(ConfigurationManager.Instance.CustomizedLayoutTable[typeof(TypeName).ToString() + "_Width"].ToString(), out width); }
 
                 // A zero in any one value (missing key, unparsable text, or a genuine 0 such as a
                 // window at the left screen edge) makes the product zero, so the window falls back
                 // to default float placement. Example: Left 0, Top 120, Width 400, Height 300
                 // gives 0.
-                if (Left * Top * Height * Width == 0)
+                if (left * top * height * width == 0)
                 {
-                    smartPart.Show(Panel, DockState.Float);
+                    smartPart.Show(panel, DockState.Float);
                 }
                 else
                 {
-                    smartPart.Show(Panel, new Rectangle(Left, Top, Width, Height));
+                    smartPart.Show(panel, new Rectangle(left, top, width, height));
                 }
             }
 
@@ -174,8 +174,8 @@ namespace PictureManager.Controls
             // or missing pane falls through to opening a new float window.
             if (WorkItem.Items.Contains(tabKey) && WorkItem.Items[tabKey] != null)
             {
-                DockPane Pane = WorkItem.Items[tabKey] as DockPane;
-                if (Pane != null && Pane.Contents.Count > 0)
+                DockPane pane = WorkItem.Items[tabKey] as DockPane;
+                if (pane != null && pane.Contents.Count > 0)
                 {
                     smartPart = WorkItem.Items.AddNew<TypeName>(workItemName);
                     if (!String.IsNullOrEmpty(caption))
@@ -188,17 +188,17 @@ namespace PictureManager.Controls
                         if (!allowEndUserDocking)
                             SetDockContentUserDocking(smartPart, false);
 
-                        smartPart.Show(Pane.DockPanel, DockState.Float);
+                        smartPart.Show(pane.DockPanel, DockState.Float);
                         // The part is first shown floating so it owns a pane, then that pane is
                         // docked into the shared pane to appear as a tab.
-                        smartPart.Pane.DockTo(Pane, DockStyle.Fill, -1);
+                        smartPart.Pane.DockTo(pane, DockStyle.Fill, -1);
                         // With exactly two contents the tab strip has just appeared, so the
                         // hosting window grows by 21 pixels; later tabs reuse the strip and need
                         // no growth.
-                        if (Pane.Contents.Count == 2)
+                        if (pane.Contents.Count == 2)
                         {
-                            Form Window = Pane.TopLevelControl as Form;
-                            Window.Height = Window.Height + 21;
+                            Form window = pane.TopLevelControl as Form;
+                            window.Height = window.Height + 21;
                         }
                         isTabShow = true;
                     }
@@ -214,13 +214,13 @@ namespace PictureManager.Controls
                     SetFloatWindowUserDocking(smartPart, false);
                 }
 
-                DockPane Pane = smartPart.Pane;
+                DockPane pane = smartPart.Pane;
                 // Any stale entry under tabKey is replaced by the new window's pane, so later
                 // calls with the same key tab into it.
                 WorkItem.Items.Remove(WorkItem.Items[tabKey]);
-                if (Pane != null)
+                if (pane != null)
                 {
-                    WorkItem.Items.Add(Pane, tabKey);
+                    WorkItem.Items.Add(pane, tabKey);
                 }
             }
 

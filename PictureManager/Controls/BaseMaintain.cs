@@ -49,9 +49,8 @@ namespace PictureManager.Controls
                 {
                     try
                     {
-                        Form TopWindow = topWindow;
                         // Layout values are read and saved on the UI thread that owns the window.
-                        TopWindow.Invoke(new MethodInvoker(delegate()
+                        topWindow.Invoke(new MethodInvoker(delegate()
                         {
                             if (topWindow != null)
                             {
