@@ -19,21 +19,21 @@ namespace TechTest
             // flags start equal to the circle's flags.
             for (int index = 0; index < 10; index++)
             {
-                DealerCircleDataSet.CircleTableRow trv = dealerCircles.CircleTable.NewCircleTableRow();
-                trv.Detail = "...";
-                trv.CircleID = index;
-                trv.DealerName = "Dealer" + index;
-                trv.Approve = false;
-                trv.IsSendEmail = false;
-                trv.IsSettleDayRestriction = false;
+                DealerCircleDataSet.CircleTableRow crow = dealerCircles.CircleTable.NewCircleTableRow();
+                crow.Detail = "...";
+                crow.CircleID = index;
+                crow.DealerName = "Dealer" + index;
+                crow.Approve = false;
+                crow.IsSendEmail = false;
+                crow.IsSettleDayRestriction = false;
 
-                dealerCircles.CircleTable.Rows.Add(trv);
+                dealerCircles.CircleTable.Rows.Add(crow);
 
                 DealerCircleDataSet.DetailRow dr = dealerCircles.Detail.NewDetailRow();
-                dr.CircleID = trv.CircleID;
-                dr.Approve = trv.Approve;
-                dr.SendEmail = trv.IsSendEmail;
-                dr.SettleDayRestriction = trv.IsSettleDayRestriction;
+                dr.CircleID = crow.CircleID;
+                dr.Approve = crow.Approve;
+                dr.SendEmail = crow.IsSendEmail;
+                dr.SettleDayRestriction = crow.IsSettleDayRestriction;
 
                 dealerCircles.Detail.Rows.Add(dr);
             }
@@ -80,11 +80,11 @@ namespace TechTest
             crow.IsSendEmail = chkSendEmail.Checked;
             crow.IsSettleDayRestriction = chkSettleDayRestriction.Checked;
 
-            foreach (System.Data.DataRelation dr in dealerCircles.Relations)
+            foreach (System.Data.DataRelation relation in dealerCircles.Relations)
             {
                 // The cast yields null for relations whose children are not Detail rows, so only
                 // detail rows receive the flags.
-                DealerCircleDataSet.DetailRow[] drows = crow.GetChildRows(dr) as DealerCircleDataSet.DetailRow[];
+                DealerCircleDataSet.DetailRow[] drows = crow.GetChildRows(relation) as DealerCircleDataSet.DetailRow[];
 
                 if (drows != null)
                 {
