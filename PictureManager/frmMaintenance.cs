@@ -190,6 +190,9 @@ namespace PictureManager
 						}
 						else currentItem.FileNames[row["Path"].ToString()] = row["FileName"].ToString();
 					}
+					// Each change is copied once: a save may move the files, and a row copied again
+					// would bring back the path it had before.
+					DtPicture.AcceptChanges();
 				}
 				// Clearing RelativePath lets it be worked out again from the updated item.
 				currentItem.SetRelativePathEmpty();

@@ -93,20 +93,20 @@ namespace Tests
             var closed = window.WorkItem.Items.Get<frmMaintenance>(typeof(frmMaintenance).ToString());
             closed.Close();
 
-            Assert.Null(StopBoxCaption(() => window.MenuItem("meuMaintenance").PerformClick()));
+            Assert.Null(BoxCaption("Stop", () => window.MenuItem("meuMaintenance").PerformClick()));
             var view = window.WorkItem.Items.Get<frmMaintenance>(typeof(frmMaintenance).ToString());
             Assert.NotSame(closed, view);
             Assert.Same(view, window.Form.MdiChildren.OfType<frmMaintenance>().Single());
         }
 
-        /// <summary>Runs the action, closing the "Stop" message box that an error shows; gives its caption, or null.</summary>
-        static string StopBoxCaption(Action action)
+        /// <summary>Runs the action, closing the message box of that caption that it shows; gives its caption, or null.</summary>
+        internal static string BoxCaption(string boxCaption, Action action)
         {
             string caption = null;
             var closer = new Timer { Interval = 200 };
             closer.Tick += (s, e) =>
             {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Stop").ToList())
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Text == boxCaption).ToList())
                 {
                     caption = box.Text;
                     box.Close();
@@ -133,7 +133,7 @@ namespace Tests
             window.WorkItem.Items.Remove(window.DockPanel);
             try
             {
-                caption = StopBoxCaption(() => window.MenuItem("meuSetting").PerformClick());
+                caption = BoxCaption("Stop", () => window.MenuItem("meuSetting").PerformClick());
             }
             finally
             {
@@ -193,11 +193,48 @@ namespace Tests
             return Find<TreeView>(view, "treeViewPicture").Nodes.Find(item.ID, true).SingleOrDefault();
         }
 
-        static void Choose(frmMaintenance view, string menuName)
+        static DataGridViewRow Row(DataGridView grid, string fileName)
         {
-            var menu = Field<ContextMenuStrip>(view, "contextMenuTreeView");
+            return grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colFileName"].Value == fileName);
+        }
+
+        static void Choose(frmMaintenance view, string stripName, string itemName)
+        {
+            var strip = Field<ToolStrip>(view, stripName);
             typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(Field<ToolStripItem>(view, menuName)) });
+                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(Field<ToolStripItem>(view, itemName)) });
+        }
+
+        /// <summary>Clicks Sync and handles messages until the background sync has ended and its message box is closed.</summary>
+        static void Sync(frmMaintenance view)
+        {
+            Assert.Equal("Information", ModuleTests.BoxCaption("Information", () =>
+            {
+                Choose(view, "toolBarAdmin", "btnSync");
+                for (int i = 0; i < 100 && Field<Timer>(view, "timerprogress").Enabled; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
+            }));
+        }
+
+        /// <summary>Selects the album, names it Trips and has its files named after their pictures.</summary>
+        void NameAlbumTrips(frmMaintenance view)
+        {
+            Find<TreeView>(view, "treeViewPicture").SelectedNode = Node(view, album);
+            Find<TextBox>(view, "txtName").Text = "Trips";
+            Find<CheckBox>(view, "chkIsNameBeFileName").Checked = true;
+        }
+
+        /// <summary>The album's pictures are first and two, each once, in files that exist under the Trips folder.</summary>
+        void AssertTripsHoldFirstAndTwo()
+        {
+            Assert.Equal(new[] { "first", "two" }, album.FileNames.Values.OrderBy(v => v).ToArray());
+            Assert.All(album.FileNames.Keys, k => Assert.True(File.Exists(k), k));
+            Assert.All(album.FileNames.Keys, k => Assert.Contains("Trips", k));
+            var saved = new PictureManager.Core.Provider.XmlProvider().GetPictures().Single(p => p.ID == album.ID);
+            Assert.Equal(album.FileNames.Keys.OrderBy(k => k), saved.FileNames.Keys.OrderBy(k => k));
         }
 
         [Fact]
@@ -242,13 +279,26 @@ namespace Tests
                 Assert.Contains("four", album.FileNames.Values);
                 Assert.Equal(3, grid.Rows.Count);
 
-                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colFileName"].Value == "four");
+                var row = Row(grid, "four");
                 ((System.Data.DataRowView)row.DataBoundItem).Delete();
                 typeof(DataGridView).GetMethod("OnUserDeletedRow", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(grid, new object[] { new DataGridViewRowEventArgs(row) });
 
                 Assert.DoesNotContain("four", album.FileNames.Values);
                 Assert.DoesNotContain("four", File.ReadAllText(PictureSettings.Instance.StorageFolder + "PictureItem.xml"));
+            }
+        }
+
+        [Fact]
+        public void SyncAfterAPictureIsRenamed_KeepsEachPictureOnce()
+        {
+            using (var view = Open())
+            {
+                NameAlbumTrips(view);
+                Row(Find<DataGridView>(view, "grvPictures"), "one").Cells["colFileName"].Value = "first";
+                Sync(view);
+
+                AssertTripsHoldFirstAndTwo();
             }
         }
 
@@ -261,7 +311,7 @@ namespace Tests
             using (var view = Open())
             {
                 Find<TreeView>(view, "treeViewPicture").SelectedNode = Node(view, album);
-                Choose(view, "meuDelete");
+                Choose(view, "contextMenuTreeView", "meuDelete");
 
                 Assert.Null(Node(view, album));
                 Assert.DoesNotContain(album, PictureItem.PictureList);
