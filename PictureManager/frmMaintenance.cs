@@ -446,7 +446,11 @@ namespace PictureManager
 			}
 			else if(e.ClickedItem == btnSaveAll)
 			{
+				// Saving may move the files, so pending edits go in first and the view is bound to
+				// the saved paths after.
+				SaveCurrentItem();
 				PictureItem.SaveAll();
+				BindingControl();
 			}
 			else if(e.ClickedItem == btnSync)
 			{

@@ -303,6 +303,24 @@ namespace Tests
         }
 
         [Fact]
+        public void SaveAll_SavesTheFolderBeingEdited_AndShowsWhereItsFilesWent()
+        {
+            using (var view = Open())
+            {
+                NameAlbumTrips(view);
+                Choose(view, "toolBarAdmin", "btnSaveAll");
+                Assert.Equal("Trips", Node(view, album).Text);
+
+                var grid = Find<DataGridView>(view, "grvPictures");
+                Assert.Equal(album.FileNames.Keys.OrderBy(k => k), grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["colPath"].Value).OrderBy(k => k));
+                Row(grid, "one").Cells["colFileName"].Value = "first";
+                Choose(view, "toolBarAdmin", "btnSaveAll");
+
+                AssertTripsHoldFirstAndTwo();
+            }
+        }
+
+        [Fact]
         public void DeletingANestedFolder_RemovesIt_AndPutsItsFilesInTheBackupFolder()
         {
             album.ParentID = other.ID;
