@@ -162,6 +162,8 @@ namespace PictureManager
 		/// </summary>
 		void ClearPictureRows()
 		{
+			// Mono's grid stops drawing when the rows go while a cell is in edit.
+			grvPictures.EndEdit();
 			var images = DtPicture.Rows.Cast<DataRow>().Select(r => r["Image", r.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default] as Image).ToList();
 			DtPicture.Rows.Clear();
 			images.ForEach(i => { if(i != null) i.Dispose(); });

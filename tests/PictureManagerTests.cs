@@ -321,6 +321,25 @@ namespace Tests
         }
 
         [Fact]
+        public void DeletePictures_WhileANameIsInEdit_KeepsTheOtherRowsInTheGrid()
+        {
+            using (var view = Open())
+            {
+                Find<TreeView>(view, "treeViewPicture").SelectedNode = Node(view, album);
+                var grid = Find<DataGridView>(view, "grvPictures");
+                // Mono's grid starts editing the cell that is right-clicked to open the menu.
+                grid.CurrentCell = Row(grid, "two").Cells["colFileName"];
+                grid.BeginEdit(true);
+                Choose(view, "contextMenuGridView", "meuDeleteFileItem");
+
+                Assert.Equal(new[] { "one" }, album.FileNames.Values.ToArray());
+                Assert.True(File.Exists(Path.Combine(PictureSettings.Instance.BackupFolder, "Album", "two.png")));
+                Assert.False(grid.IsCurrentCellInEditMode);
+                Assert.Equal(new[] { "one" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["colFileName"].Value).ToArray());
+            }
+        }
+
+        [Fact]
         public void DeletingANestedFolder_RemovesIt_AndPutsItsFilesInTheBackupFolder()
         {
             album.ParentID = other.ID;
